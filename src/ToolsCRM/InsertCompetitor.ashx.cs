@@ -1,0 +1,46 @@
+using Xrm;
+using System.Web;
+using System.Web.Security;
+
+using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Query;
+using Microsoft.Xrm.Client;
+using Microsoft.Xrm.Client.Services;
+using Microsoft.Xrm.Client.Configuration;
+
+
+namespace ToolsCRM
+{
+    public class InsertCompetitor : IHttpHandler
+    {
+
+        public void ProcessRequest(HttpContext context)
+        {
+            context.Response.ContentType = "text/plain";
+
+            string firma = context.Request["firma"];
+            string adres = context.Request["adres"];
+            string kraj = context.Request["kraj"];
+
+            XrmServiceContext xrm = new XrmServiceContext("Xrm");
+
+            Competitor competitor = new Competitor
+            {
+                Name = firma,
+                Address1_City = adres,
+                Address1_County = kraj          
+            };
+
+            xrm.AddObject(competitor);
+            xrm.SaveChanges();
+        }
+
+        public bool IsReusable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}
