@@ -24,6 +24,19 @@ namespace ToolsCRM
         protected GridView GridView1;
         protected GridView GridView2;
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (Session["user"] == null)
+                Response.Redirect("error.aspx");
+            else
+            {
+                Label1.Text = Session["user"].ToString();
+                XrmServiceContext q = new XrmServiceContext("Xrm");
+                GridView1.DataSource = q.new_uzytkownicySet;
+                GridView1.DataBind();
+            }
+        }
+
         protected void Wyloguj_Click(object sender, EventArgs e)
         {
             Session["admin"] = null;

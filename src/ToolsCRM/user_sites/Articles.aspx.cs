@@ -39,7 +39,7 @@ namespace ToolsCRM.user_sites
                 {
                  Name = a.Name,
                  miasto = a.Address1_City,
-                 kraj = a.Address1_Country
+                 kraj = a.Address1_County
                 };
             GridView1.DataSource = competitors;
             GridView1.DataBind();
