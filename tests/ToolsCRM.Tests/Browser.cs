@@ -34,8 +34,12 @@ public sealed class Browser : IDisposable
             .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
         foreach (var (name, value) in fields)
             form[name] = value;
-        return await Answer(await client.PostAsync(Path, new FormUrlEncodedContent(form)));
+        return await PostForm(Path, form);
     }
+
+    /// <summary>Posts a form of these fields alone, as a plain HTML form does.</summary>
+    public async Task<string> PostForm(string path, IEnumerable<KeyValuePair<string, string>> form) =>
+        await Answer(await client.PostAsync(path, new FormUrlEncodedContent(form)));
 
     /// <summary>Opens a page and posts its form.</summary>
     public async Task<string> Post(string path, params (string Name, string Value)[] fields)

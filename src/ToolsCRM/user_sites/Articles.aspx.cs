@@ -29,6 +29,8 @@ namespace ToolsCRM.user_sites
         protected void Page_Load(object sender, EventArgs e)
         {
             Label1.Text = Session["user"].ToString();
+            ShowNewArticles();
+            InsertHtmlCode();
         }
 
         public void ShowNewArticles()
@@ -64,7 +66,7 @@ namespace ToolsCRM.user_sites
 
         public void InsertHtmlCode()
         {
-            StreamReader sr = File.OpenText("d:\\Studia\\IV_rok\\C#\\crm\\ToolsCRM\\ToolsCRM\\Default.html");
+            StreamReader sr = File.OpenText(Server.MapPath("~/Default.html"));
             string code = sr.ReadToEnd();
             sr.Close();
             System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"[\s\S]*<body[^<]*>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
