@@ -17,6 +17,7 @@ error_log $work/error.log;
 events {}
 http {
     access_log off;
+    charset utf-8;
     client_body_temp_path $work/client_body;
     proxy_temp_path $work/proxy;
     fastcgi_temp_path $work/fastcgi;
