@@ -5,17 +5,10 @@ namespace ToolsCRM.Tests;
 /// <summary>The competitors: user_sites/Articles, its page methods and InsertCompetitor.ashx.</summary>
 public class ArticlesTests
 {
-    static async Task<Browser> LoggedIn()
-    {
-        var browser = new Browser();
-        await browser.LogIn("jan", "tajne1");
-        return browser;
-    }
-
     [Fact]
     public async Task ListsCompetitorsAndShowsTheFormOfDefaultHtml()
     {
-        using var browser = await LoggedIn();
+        using var browser = await Browser.LoggedIn();
         var page = await browser.Get("user_sites/Articles.aspx");
         Assert.Contains("<td>Lidl</td><td>Wroclaw</td><td>Niemcy</td>", page);
         // the body of Default.html, outside the page's server form
@@ -26,7 +19,7 @@ public class ArticlesTests
     [Fact]
     public async Task InsertCompetitorAddsToTheList()
     {
-        using var browser = await LoggedIn();
+        using var browser = await Browser.LoggedIn();
         var firma = Browser.NewLogin();
         await browser.PostForm("InsertCompetitor.ashx", new Dictionary<string, string> { ["firma"] = firma, ["adres"] = "Gdansk", ["kraj"] = "Francja" });
         Assert.Contains($"<td>{firma}</td><td>Gdansk</td><td>Francja</td>", await browser.Get("user_sites/Articles.aspx"));
@@ -35,7 +28,7 @@ public class ArticlesTests
     [Fact]
     public async Task PageMethodsAddZabkaAndTellTheTime()
     {
-        using var browser = await LoggedIn();
+        using var browser = await Browser.LoggedIn();
         Assert.Equal("{\"d\":null}", await browser.CallPageMethod("user_sites/Articles.aspx", "AddNewArticle"));
         Assert.Contains("<td>Zabka</td><td>Torun</td><td>Polska</td>", await browser.Get("user_sites/Articles.aspx"));
 

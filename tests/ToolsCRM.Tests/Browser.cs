@@ -48,6 +48,14 @@ public sealed class Browser : IDisposable
         return await PostBack(fields);
     }
 
+    /// <summary>A browser with the session of a user of the records file.</summary>
+    public static async Task<Browser> LoggedIn()
+    {
+        var browser = new Browser();
+        await browser.LogIn("jan", "tajne1");
+        return browser;
+    }
+
     public Task<string> LogIn(string login, string password) =>
         Post("Index.aspx", ("TextBoxLogin", login), ("TextBoxPassw", password), ("Login", "Zaloguj"));
 

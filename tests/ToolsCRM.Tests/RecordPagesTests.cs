@@ -5,17 +5,10 @@ namespace ToolsCRM.Tests;
 /// <summary>The pages that show the CRM's records: user_sites/Account, Activities and Agenda.</summary>
 public class RecordPagesTests
 {
-    static async Task<Browser> LoggedIn()
-    {
-        var browser = new Browser();
-        await browser.LogIn("jan", "tajne1");
-        return browser;
-    }
-
     [Fact]
     public async Task AccountsShowWithTheirPrimaryContacts()
     {
-        using var browser = await LoggedIn();
+        using var browser = await Browser.LoggedIn();
         var page = await browser.Get("user_sites/Account.aspx");
         Assert.Contains("<th scope=\"col\">NazwaKonta</th><th scope=\"col\">Telefon</th><th scope=\"col\">Miasto</th><th scope=\"col\">Imie</th><th scope=\"col\">Nazwisko</th><th scope=\"col\">email</th>", page);
         Assert.Contains("<td>Fabryka Mebli Orzech</td><td>56 622 10 10</td><td>Torun</td><td>Adam</td><td>Malinowski</td><td>adam.malinowski@orzech.pl</td>", page);
@@ -27,7 +20,7 @@ public class RecordPagesTests
     [Fact]
     public async Task ActivitiesOfEveryKindShow()
     {
-        using var browser = await LoggedIn();
+        using var browser = await Browser.LoggedIn();
         var page = await browser.Get("user_sites/Activities.aspx");
         Assert.Contains("<td>Spotkanie z klientem</td><td>appointment</td><td>10.12.2026 09:30:00</td><td>10.12.2026 10:30:00</td>", page);
         Assert.Contains("<td>Telefon do dostawcy</td><td>phonecall</td>", page);
@@ -53,7 +46,7 @@ public class RecordPagesTests
     [Fact]
     public async Task AgendaListsAndMarksAppointments()
     {
-        using var browser = await LoggedIn();
+        using var browser = await Browser.LoggedIn();
         var page = await AgendaOfDecember2026(browser);
         Assert.Contains("<td>Negocjacje umowy</td><td>appointment</td><td>15.12.2026 11:00:00</td><td>15.12.2026 12:30:00</td>", page);
         Assert.True(Marked(page, 9840), "10 December has appointments");
@@ -63,7 +56,7 @@ public class RecordPagesTests
     [Fact]
     public async Task SelectingADayListsItsAppointments()
     {
-        using var browser = await LoggedIn();
+        using var browser = await Browser.LoggedIn();
         await AgendaOfDecember2026(browser);
         var page = await browser.PostBack(("__EVENTTARGET", "Calendar1"), ("__EVENTARGUMENT", "9840"));
         Assert.Contains("<span id=\"Label2\">09:30:00 .......... \"Spotkanie z klientem\"<br/>14:00:00 .......... \"Prezentacja oferty\"<br/></span>", page);
