@@ -49,7 +49,7 @@ namespace ToolsCRM
                 {
                     var haslo = (from u in xrm.new_uzytkownicySet where u.new_name == TextBoxLogin.Text select u.new_haslo).Single();
                     string hasl = (string)haslo;
-                    if (hasl == TextBoxPassw.Text.Trim())
+                    if (Haslo.Sprawdz(TextBoxPassw.Text.Trim(), hasl))
                     {
                         Session["user"] = TextBoxLogin.Text;
                         Response.Redirect("user.aspx");

@@ -63,7 +63,7 @@ namespace ToolsCRM
                     new_imie = TextBoxImie.Text,
                     new_nazwisko = TextBoxNazw.Text,
                     new_name = TextBoxLogin.Text,
-                    new_haslo = TextBoxPass.Text
+                    new_haslo = Haslo.Skrot(TextBoxPass.Text)
                 };
 
                 try

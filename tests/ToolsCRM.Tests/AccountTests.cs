@@ -1,3 +1,5 @@
+using System.Text.RegularExpressions;
+
 namespace ToolsCRM.Tests;
 
 /// <summary>Log-in, registration, the user page and log-out (Index.aspx, register.aspx, user.aspx).</summary>
@@ -18,6 +20,15 @@ public class AccountTests
         Assert.Contains("Niepoprawne hasło", await browser.LogIn("jan", "zle"));
         Assert.Equal("Index.aspx", browser.Path);
         Assert.Contains("Niepoprawny login", await browser.LogIn(Browser.NewLogin(), "tajne1"));
+    }
+
+    [Fact]
+    public async Task StoredPasswordIsNotThePassword()
+    {
+        var records = File.ReadAllText(System.IO.Path.Combine(AppContext.BaseDirectory, "../../../../../stubs/crm-records.xml"));
+        var stored = Regex.Match(records, "<a:key>new_haslo</a:key><a:value[^>]*>([^<]*)<").Groups[1].Value; // jan's
+        using var browser = new Browser();
+        Assert.Contains("Niepoprawne hasło", await browser.LogIn("jan", stored));
     }
 
     [Fact]
