@@ -11,11 +11,16 @@ using Microsoft.Xrm.Client.Configuration;
 
 namespace ToolsCRM
 {
-    public class InsertCompetitor : IHttpHandler
+    public class InsertCompetitor : IHttpHandler, System.Web.SessionState.IRequiresSessionState
     {
 
         public void ProcessRequest(HttpContext context)
         {
+            if (context.Session["user"] == null)
+            {
+                context.Response.Redirect("error.aspx");
+                return;
+            }
             context.Response.ContentType = "text/plain";
 
             string firma = context.Request["firma"];

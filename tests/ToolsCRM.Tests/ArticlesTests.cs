@@ -26,6 +26,21 @@ public class ArticlesTests
     }
 
     [Fact]
+    public async Task WithoutSessionPageSendsToErrorAndNothingIsAdded()
+    {
+        using var anonymous = new Browser();
+        await anonymous.Get("user_sites/Articles.aspx");
+        Assert.Equal("error.aspx", anonymous.Path);
+        var firma = Browser.NewLogin();
+        await anonymous.PostForm("InsertCompetitor.ashx", new Dictionary<string, string> { ["firma"] = firma, ["adres"] = "Gdansk", ["kraj"] = "Francja" });
+        Assert.Equal("error.aspx", anonymous.Path);
+        await Assert.ThrowsAsync<HttpRequestException>(() => anonymous.CallPageMethod("user_sites/Articles.aspx", "AddNewArticle"));
+
+        using var browser = await Browser.LoggedIn();
+        Assert.DoesNotContain(firma, await browser.Get("user_sites/Articles.aspx"));
+    }
+
+    [Fact]
     public async Task PageMethodsAddZabkaAndTellTheTime()
     {
         using var browser = await Browser.LoggedIn();

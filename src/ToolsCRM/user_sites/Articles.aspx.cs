@@ -28,7 +28,12 @@ namespace ToolsCRM.user_sites
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            Label1.Text = Session["user"].ToString();
+            if (Session["user"] == null)
+                Response.Redirect("../error.aspx");
+            else
+            {
+                Label1.Text = Session["user"].ToString();
+            }
             ShowNewArticles();
             InsertHtmlCode();
         }
@@ -47,9 +52,12 @@ namespace ToolsCRM.user_sites
             GridView1.DataBind();
         }
 
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static void AddNewArticle()
         {
+            if (HttpContext.Current.Session["user"] == null)
+                throw new UnauthorizedAccessException();
+
             var newCompetitor = new XrmServiceContext("Xrm");
 
             Competitor newcompetitor = new Competitor
