@@ -63,6 +63,9 @@ public class RecordPagesTests
         // 11 December has a phone call, no appointment
         page = await browser.PostBack(("__EVENTTARGET", "Calendar1"), ("__EVENTARGUMENT", "9841"));
         Assert.Contains("<span id=\"Label2\"></span>", page);
+        // a subject shows as its text
+        page = await browser.PostBack(("__EVENTTARGET", "Calendar1"), ("__EVENTARGUMENT", "9851"));
+        Assert.Contains("<span id=\"Label2\">10:00:00 .......... \"Podsumowanie roku &lt;Zarząd&gt;\"<br/></span>", page);
     }
 
     [Theory]

@@ -76,7 +76,7 @@ namespace ToolsCRM.user_sites
                 {
                     DateTime jlista;
                     jlista = lista[i];
-                    if (e.Day.Date.Month == jlista.Month)
+                    if (e.Day.Date.Year == jlista.Year && e.Day.Date.Month == jlista.Month)
                     {
                         if (e.Day.Date.Day == jlista.Day)
                         {
@@ -100,7 +100,7 @@ namespace ToolsCRM.user_sites
                 var termin = con.AppointmentSet.ToList().ToList().FindAll(z => z.ScheduledStart.ToString().StartsWith(data));
                 for (int i = 0; i < termin.Count; i++)
                 {
-                    Label2.Text = Label2.Text + termin[i].ScheduledStart.ToString().Split(' ').Last() + " .......... " + "\"" +termin[i].Subject + "\"" + "<br/>";
+                    Label2.Text = Label2.Text + termin[i].ScheduledStart.ToString().Split(' ').Last() + " .......... " + "\"" + HttpUtility.HtmlEncode(termin[i].Subject) + "\"" + "<br/>";
                 }
             }
         }
