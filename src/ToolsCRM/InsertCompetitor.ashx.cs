@@ -33,7 +33,7 @@ namespace ToolsCRM
             {
                 Name = firma,
                 Address1_City = adres,
-                Address1_County = kraj          
+                Address1_Country = kraj          
             };
 
             xrm.AddObject(competitor);

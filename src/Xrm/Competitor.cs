@@ -36,16 +36,16 @@ namespace Xrm
 			}
 		}
 		
-		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("address1_county")]
-		public string Address1_County
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("address1_country")]
+		public string Address1_Country
 		{
 			get
 			{
-				return this.GetAttributeValue<string>("address1_county");
+				return this.GetAttributeValue<string>("address1_country");
 			}
 			set
 			{
-				this.SetAttributeValue<string>("Address1_County", "address1_county", value);
+				this.SetAttributeValue<string>("Address1_Country", "address1_country", value);
 			}
 		}
 		

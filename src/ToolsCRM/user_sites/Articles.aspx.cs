@@ -46,7 +46,7 @@ namespace ToolsCRM.user_sites
                 {
                  Name = a.Name,
                  miasto = a.Address1_City,
-                 kraj = a.Address1_County
+                 kraj = a.Address1_Country
                 };
             GridView1.DataSource = competitors;
             GridView1.DataBind();
@@ -64,7 +64,7 @@ namespace ToolsCRM.user_sites
             {
                 Name = "Zabka",
                 Address1_City = "Torun",
-                Address1_County = "Polska",
+                Address1_Country = "Polska",
             };
 
             newCompetitor.AddObject(newcompetitor);
